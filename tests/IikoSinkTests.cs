@@ -26,6 +26,8 @@ public class IikoSinkTests
             log.Information("paid");
             log.Error(failure, "failed");
             log.Error("failed again");
+            log.Fatal(failure, "stopped");
+            log.Fatal("stopped again");
             log.Warning("offline");
             log.Debug("opened");
         });
@@ -34,6 +36,8 @@ public class IikoSinkTests
             "INFO paid",
             "ERROR failed System.InvalidOperationException: drawer jammed",
             "ERROR failed again",
+            "ERROR stopped System.InvalidOperationException: drawer jammed",
+            "ERROR stopped again",
             "WARN offline",
             "WARN opened",
             ""), lines);

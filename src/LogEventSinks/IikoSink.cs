@@ -27,11 +27,11 @@ namespace Plugin.Extension.LogEventSinks
             // default formatting.
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error is split by exception; Warning, Debug, Verbose and Fatal all land in
-            // Warn, so Fatal events are logged below Error.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal land in Error, with the exception where the event has one;
+            // Warning, Debug and Verbose land in Warn.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(message);
